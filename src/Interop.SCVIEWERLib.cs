@@ -1501,4 +1501,99 @@ namespace SCVIEWERLib
                         ref int Elements, 
                         ref int FileType);
     }
+    
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_DScviewerEvents), typeof(_DScviewerEvents_EventProvider))]
+    public interface _DScviewerEvents_Event
+    {
+        event _DScviewerEvents_MouseMoveEventHandler MouseMove;
+        event _DScviewerEvents_DblClickEventHandler DblClick;
+        event _DScviewerEvents_ProgressEventHandler Progress;
+        event _DScviewerEvents_MouseDownEventHandler MouseDown;
+        event _DScviewerEvents_MouseUpEventHandler MouseUp;
+        event _DScviewerEvents_KeyDownEventHandler KeyDown;
+        event _DScviewerEvents_KeyUpEventHandler KeyUp;
+        event _DScviewerEvents_AfterPrintEventHandler AfterPrint;
+        event _DScviewerEvents_NewElementCreatedEventHandler NewElementCreated;
+        event _DScviewerEvents_CalibrationCompleteEventHandler CalibrationComplete;
+        event _DScviewerEvents_ElementDeletedEventHandler ElementDeleted;
+        event _DScviewerEvents_MeasureCompleteEventHandler MeasureComplete;
+        event _DScviewerEvents_MeasuredValueEventHandler MeasuredValue;
+        event _DScviewerEvents_CounterCompletedEventHandler CounterCompleted;
+        event _DScviewerEvents_FileOpenPasswordEventHandler FileOpenPassword;
+        event _DScviewerEvents_MarkupMouseHoverEventHandler MarkupMouseHover;
+        event _DScviewerEvents_DeleteElementConfirmEventHandler DeleteElementConfirm;
+        event _DScviewerEvents_ElementModifiedEventHandler ElementModified;
+        event _DScviewerEvents_ZoomChangedEventHandler ZoomChanged;
+        event _DScviewerEvents_FileLoadCompleteEventHandler FileLoadComplete;
+        event _DScviewerEvents_ElementUndoEventHandler ElementUndo;
+        event _DScviewerEvents_ElementSelectedEventHandler ElementSelected;
+        event _DScviewerEvents_OpenHyperlinkEventHandler OpenHyperlink;
+        event _DScviewerEvents_PageChangedEventHandler PageChanged;
+        event _DScviewerEvents_ActionCompletedEventHandler ActionCompleted;
+        event _DScviewerEvents_FileDragOpenEventHandler FileDragOpen;
+        event _DScviewerEvents_HotspotHoverEventHandler HotspotHover;
+        event _DScviewerEvents_HotspotClickEventHandler HotspotClick;
+    }
+    
+    public delegate void _DScviewerEvents_MouseMoveEventHandler(short Button, short Shift, int x, int y);
+    public delegate void _DScviewerEvents_DblClickEventHandler();
+    public delegate void _DScviewerEvents_ProgressEventHandler(int nPercentage);
+    public delegate void _DScviewerEvents_MouseDownEventHandler(short Button, short Shift, int x, int y);
+    public delegate void _DScviewerEvents_MouseUpEventHandler(short Button, short Shift, int x, int y);
+    public delegate void _DScviewerEvents_KeyDownEventHandler(ref short KeyCode, short Shift);
+    public delegate void _DScviewerEvents_KeyUpEventHandler(ref short KeyCode, short Shift);
+    public delegate void _DScviewerEvents_AfterPrintEventHandler(int lHDC, int lPage);
+    public delegate void _DScviewerEvents_NewElementCreatedEventHandler(int Handle);
+    public delegate void _DScviewerEvents_CalibrationCompleteEventHandler(double MeasuredValue);
+    public delegate void _DScviewerEvents_ElementDeletedEventHandler(int Handle);
+    public delegate void _DScviewerEvents_MeasureCompleteEventHandler(int MesureType, double Length, double Area, double Perimeter);
+    public delegate void _DScviewerEvents_MeasuredValueEventHandler(int MesureType, double Length, double Area, double Perimeter);
+    public delegate void _DScviewerEvents_CounterCompletedEventHandler(int Count, string CounterLabel);
+    public delegate void _DScviewerEvents_FileOpenPasswordEventHandler(ref string Password);
+    public delegate void _DScviewerEvents_MarkupMouseHoverEventHandler(int x, int y, int Handle);
+    public delegate void _DScviewerEvents_DeleteElementConfirmEventHandler(int Handle, ref int Action);
+    public delegate void _DScviewerEvents_ElementModifiedEventHandler(int Handle, int Action);
+    public delegate void _DScviewerEvents_ZoomChangedEventHandler();
+    public delegate void _DScviewerEvents_FileLoadCompleteEventHandler();
+    public delegate void _DScviewerEvents_ElementUndoEventHandler(int Handle, int MoveAction);
+    public delegate void _DScviewerEvents_ElementSelectedEventHandler(int Handle);
+    public delegate void _DScviewerEvents_OpenHyperlinkEventHandler(string Location, int LocationType);
+    public delegate void _DScviewerEvents_PageChangedEventHandler(int NewActivePage);
+    public delegate void _DScviewerEvents_ActionCompletedEventHandler(int ActionID);
+    public delegate void _DScviewerEvents_FileDragOpenEventHandler(string FileName);
+    public delegate void _DScviewerEvents_HotspotHoverEventHandler(int x, int y, int x1, int y1, int x2, int y2, string ID, string text);
+    public delegate void _DScviewerEvents_HotspotClickEventHandler(int x, int y, string ID, string text);
+    
+    public sealed partial class _DScviewerEvents_SinkHelper
+    {
+        public int m_dwCookie;
+        public _DScviewerEvents_MouseMoveEventHandler m_MouseMoveDelegate;
+        public _DScviewerEvents_DblClickEventHandler m_DblClickDelegate;
+        public _DScviewerEvents_ProgressEventHandler m_ProgressDelegate;
+        public _DScviewerEvents_MouseDownEventHandler m_MouseDownDelegate;
+        public _DScviewerEvents_MouseUpEventHandler m_MouseUpDelegate;
+        public _DScviewerEvents_KeyDownEventHandler m_KeyDownDelegate;
+        public _DScviewerEvents_KeyUpEventHandler m_KeyUpDelegate;
+        public _DScviewerEvents_AfterPrintEventHandler m_AfterPrintDelegate;
+        public _DScviewerEvents_NewElementCreatedEventHandler m_NewElementCreatedDelegate;
+        public _DScviewerEvents_CalibrationCompleteEventHandler m_CalibrationCompleteDelegate;
+        public _DScviewerEvents_ElementDeletedEventHandler m_ElementDeletedDelegate;
+        public _DScviewerEvents_MeasureCompleteEventHandler m_MeasureCompleteDelegate;
+        public _DScviewerEvents_MeasuredValueEventHandler m_MeasuredValueDelegate;
+        public _DScviewerEvents_CounterCompletedEventHandler m_CounterCompletedDelegate;
+        public _DScviewerEvents_FileOpenPasswordEventHandler m_FileOpenPasswordDelegate;
+        public _DScviewerEvents_MarkupMouseHoverEventHandler m_MarkupMouseHoverDelegate;
+        public _DScviewerEvents_DeleteElementConfirmEventHandler m_DeleteElementConfirmDelegate;
+        public _DScviewerEvents_ElementModifiedEventHandler m_ElementModifiedDelegate;
+        public _DScviewerEvents_ZoomChangedEventHandler m_ZoomChangedDelegate;
+        public _DScviewerEvents_FileLoadCompleteEventHandler m_FileLoadCompleteDelegate;
+        public _DScviewerEvents_ElementUndoEventHandler m_ElementUndoDelegate;
+        public _DScviewerEvents_ElementSelectedEventHandler m_ElementSelectedDelegate;
+        public _DScviewerEvents_OpenHyperlinkEventHandler m_OpenHyperlinkDelegate;
+        public _DScviewerEvents_PageChangedEventHandler m_PageChangedDelegate;
+        public _DScviewerEvents_ActionCompletedEventHandler m_ActionCompletedDelegate;
+        public _DScviewerEvents_FileDragOpenEventHandler m_FileDragOpenDelegate;
+        public _DScviewerEvents_HotspotHoverEventHandler m_HotspotHoverDelegate;
+        public _DScviewerEvents_HotspotClickEventHandler m_HotspotClickDelegate;
+    }
 }

@@ -13,7 +13,7 @@ namespace SCVIEWERLib{
         /// and in which helper field holds the handler. As an internal sealed type, it is visible
         /// only inside its own assembly.
         /// </summary>
-        internal sealed class _DScviewerEvents_EventProvider : System.IDisposable {
+        internal sealed class _DScviewerEvents_EventProvider : SCVIEWERLib._DScviewerEvents_Event, System.IDisposable {
             /// <summary>
             /// Set once by the constructor and never cleared. Init can therefore query it again
             /// after the connection point has been released by a remove_ method.
@@ -2444,6 +2444,146 @@ namespace SCVIEWERLib{
             public void Dispose ()
             {
                 System.GC.SuppressFinalize(this) ;
+            }
+            event SCVIEWERLib._DScviewerEvents_MouseMoveEventHandler SCVIEWERLib._DScviewerEvents_Event.MouseMove
+            {
+                add { this.add_MouseMove(value) ; }
+                remove { this.remove_MouseMove(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_DblClickEventHandler SCVIEWERLib._DScviewerEvents_Event.DblClick
+            {
+                add { this.add_DblClick(value) ; }
+                remove { this.remove_DblClick(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_ProgressEventHandler SCVIEWERLib._DScviewerEvents_Event.Progress
+            {
+                add { this.add_Progress(value) ; }
+                remove { this.remove_Progress(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_MouseDownEventHandler SCVIEWERLib._DScviewerEvents_Event.MouseDown
+            {
+                add { this.add_MouseDown(value) ; }
+                remove { this.remove_MouseDown(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_MouseUpEventHandler SCVIEWERLib._DScviewerEvents_Event.MouseUp
+            {
+                add { this.add_MouseUp(value) ; }
+                remove { this.remove_MouseUp(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_KeyDownEventHandler SCVIEWERLib._DScviewerEvents_Event.KeyDown
+            {
+                add { this.add_KeyDown(value) ; }
+                remove { this.remove_KeyDown(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_KeyUpEventHandler SCVIEWERLib._DScviewerEvents_Event.KeyUp
+            {
+                add { this.add_KeyUp(value) ; }
+                remove { this.remove_KeyUp(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_AfterPrintEventHandler SCVIEWERLib._DScviewerEvents_Event.AfterPrint
+            {
+                add { this.add_AfterPrint(value) ; }
+                remove { this.remove_AfterPrint(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_NewElementCreatedEventHandler SCVIEWERLib._DScviewerEvents_Event.NewElementCreated
+            {
+                add { this.add_NewElementCreated(value) ; }
+                remove { this.remove_NewElementCreated(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_CalibrationCompleteEventHandler SCVIEWERLib._DScviewerEvents_Event.CalibrationComplete
+            {
+                add { this.add_CalibrationComplete(value) ; }
+                remove { this.remove_CalibrationComplete(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_ElementDeletedEventHandler SCVIEWERLib._DScviewerEvents_Event.ElementDeleted
+            {
+                add { this.add_ElementDeleted(value) ; }
+                remove { this.remove_ElementDeleted(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_MeasureCompleteEventHandler SCVIEWERLib._DScviewerEvents_Event.MeasureComplete
+            {
+                add { this.add_MeasureComplete(value) ; }
+                remove { this.remove_MeasureComplete(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_MeasuredValueEventHandler SCVIEWERLib._DScviewerEvents_Event.MeasuredValue
+            {
+                add { this.add_MeasuredValue(value) ; }
+                remove { this.remove_MeasuredValue(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_CounterCompletedEventHandler SCVIEWERLib._DScviewerEvents_Event.CounterCompleted
+            {
+                add { this.add_CounterCompleted(value) ; }
+                remove { this.remove_CounterCompleted(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_FileOpenPasswordEventHandler SCVIEWERLib._DScviewerEvents_Event.FileOpenPassword
+            {
+                add { this.add_FileOpenPassword(value) ; }
+                remove { this.remove_FileOpenPassword(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_MarkupMouseHoverEventHandler SCVIEWERLib._DScviewerEvents_Event.MarkupMouseHover
+            {
+                add { this.add_MarkupMouseHover(value) ; }
+                remove { this.remove_MarkupMouseHover(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_DeleteElementConfirmEventHandler SCVIEWERLib._DScviewerEvents_Event.DeleteElementConfirm
+            {
+                add { this.add_DeleteElementConfirm(value) ; }
+                remove { this.remove_DeleteElementConfirm(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_ElementModifiedEventHandler SCVIEWERLib._DScviewerEvents_Event.ElementModified
+            {
+                add { this.add_ElementModified(value) ; }
+                remove { this.remove_ElementModified(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_ZoomChangedEventHandler SCVIEWERLib._DScviewerEvents_Event.ZoomChanged
+            {
+                add { this.add_ZoomChanged(value) ; }
+                remove { this.remove_ZoomChanged(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_FileLoadCompleteEventHandler SCVIEWERLib._DScviewerEvents_Event.FileLoadComplete
+            {
+                add { this.add_FileLoadComplete(value) ; }
+                remove { this.remove_FileLoadComplete(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_ElementUndoEventHandler SCVIEWERLib._DScviewerEvents_Event.ElementUndo
+            {
+                add { this.add_ElementUndo(value) ; }
+                remove { this.remove_ElementUndo(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_ElementSelectedEventHandler SCVIEWERLib._DScviewerEvents_Event.ElementSelected
+            {
+                add { this.add_ElementSelected(value) ; }
+                remove { this.remove_ElementSelected(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_OpenHyperlinkEventHandler SCVIEWERLib._DScviewerEvents_Event.OpenHyperlink
+            {
+                add { this.add_OpenHyperlink(value) ; }
+                remove { this.remove_OpenHyperlink(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_PageChangedEventHandler SCVIEWERLib._DScviewerEvents_Event.PageChanged
+            {
+                add { this.add_PageChanged(value) ; }
+                remove { this.remove_PageChanged(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_ActionCompletedEventHandler SCVIEWERLib._DScviewerEvents_Event.ActionCompleted
+            {
+                add { this.add_ActionCompleted(value) ; }
+                remove { this.remove_ActionCompleted(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_FileDragOpenEventHandler SCVIEWERLib._DScviewerEvents_Event.FileDragOpen
+            {
+                add { this.add_FileDragOpen(value) ; }
+                remove { this.remove_FileDragOpen(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_HotspotHoverEventHandler SCVIEWERLib._DScviewerEvents_Event.HotspotHover
+            {
+                add { this.add_HotspotHover(value) ; }
+                remove { this.remove_HotspotHover(value) ; }
+            }
+            event SCVIEWERLib._DScviewerEvents_HotspotClickEventHandler SCVIEWERLib._DScviewerEvents_Event.HotspotClick
+            {
+                add { this.add_HotspotClick(value) ; }
+                remove { this.remove_HotspotClick(value) ; }
             }
         }
 }
