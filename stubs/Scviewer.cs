@@ -53,7 +53,7 @@ namespace SCVIEWERLib
                 if (this.eventProvider == null)
                 {
                     System.Type providerType = typeof(_DScviewerEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
-                    this.eventProvider = System.Activator.CreateInstance(providerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { this }, null);
+                    this.eventProvider = System.Activator.CreateInstance(providerType, this);
                 }
                 return targetMethod.Invoke(this.eventProvider, args);
             }
