@@ -58,9 +58,10 @@ namespace SCVIEWERLib
         [Fact]
         public void RemovedHandlerIsUnadvisedWhileTheOthersStay()
         {
-            int loads = 0, removedZooms = 0, keptZooms = 0;
+            int removedZooms = 0, keptZooms = 0;
             _DScviewerEvents_ZoomChangedEventHandler removed = () => removedZooms++;
-            this.Events.FileLoadComplete += () => loads++;
+            // A helper of another event stands first in the list that the removal scans.
+            this.Events.FileLoadComplete += () => { };
             this.Events.ZoomChanged += removed;
             this.Events.ZoomChanged += () => keptZooms++;
             
