@@ -20,8 +20,8 @@ namespace SCVIEWERLib{
             /// </summary>
             private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer ;
             /// <summary>
-            /// Null until the first add_ call, and null again after the last helper is removed. The
-            /// add_ methods test this field to decide whether Init must run first.
+            /// Null until the first add_ call, and null again after the last helper is removed or
+            /// Dispose ran. The add_ methods test this field to decide whether Init must run first.
             /// </summary>
             private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint ;
             /// <summary>
@@ -2438,11 +2438,27 @@ namespace SCVIEWERLib{
                 this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints ;
             }
             /// <summary>
-            /// Only suppresses finalization. It does not unadvise any helper or release the
-            /// connection point, so subscriptions end only through the remove_ methods.
+            /// Unadvises every helper still in the list and releases the connection point, which
+            /// returns the provider to its unconnected state, then suppresses finalization.
             /// </summary>
             public void Dispose ()
             {
+                System.Threading.Monitor.Enter(this) ;
+                try
+                {
+                    if (null != this.m_ConnectionPoint)
+                    {
+                        foreach (SCVIEWERLib._DScviewerEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint) ;
+                        this.m_ConnectionPoint = null ;
+                        this.m_aEventSinkHelpers = null ;
+                    }
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(this) ;
+                }
                 System.GC.SuppressFinalize(this) ;
             }
             event SCVIEWERLib._DScviewerEvents_MouseMoveEventHandler SCVIEWERLib._DScviewerEvents_Event.MouseMove
