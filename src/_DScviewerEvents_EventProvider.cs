@@ -47,7 +47,7 @@ namespace SCVIEWERLib{
                 // with a COM exception. The fields then stay as they were, the calling add_ throws
                 // after its finally block releases the lock, and the next add_ tries Init again.
                 this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint) ;
-                this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint ;
+                this.m_ConnectionPoint = connectionPoint ;
                 // The list is created only here. It therefore exists exactly while a connection
                 // point obtained by Init is held.
                 this.m_aEventSinkHelpers = new System.Collections.ArrayList() ;
@@ -75,7 +75,6 @@ namespace SCVIEWERLib{
                     // One new helper per handler keeps cookies and handlers one-to-one. This is
                     // what lets a remove_ method unadvise exactly one subscription.
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // Passes the helper to the component as its event sink. If Advise throws, the
                     // helper is never stored, the handler is not registered, and the finally block
                     // still releases the lock.
@@ -117,8 +116,8 @@ namespace SCVIEWERLib{
                         // count is read before any removal and covers helpers of every event type,
                         // not just MouseMove. It serves both as the loop bound and as the test for
                         // whether the list is about to become empty.
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         // Skips the scan when the list exists but is empty, for example after Init
                         // ran and the Advise that followed it threw.
                         if (index < count)
@@ -127,7 +126,7 @@ namespace SCVIEWERLib{
                             {
                                 // The cast holds because the add_ methods put nothing but sink
                                 // helpers into the list.
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 // Helpers whose MouseMove field is null cannot match this handler
                                 // and are skipped, so Equals is never called on a null field.
                                 if (null != sinkHelper.m_MouseMoveDelegate)
@@ -140,7 +139,7 @@ namespace SCVIEWERLib{
                                         // RemoveAt shifts the later entries down by one. The
                                         // method breaks right after a match, so it never reads the
                                         // shifted list with the old count.
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         // Ends the component's subscription for this one helper,
                                         // using the cookie that its Advise returned.
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
@@ -149,7 +148,7 @@ namespace SCVIEWERLib{
                                         // the connection point must stay. Example: with [MouseMove
                                         // h, KeyUp k], removing h sees count 2 and breaks, keeping
                                         // the connection.
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // Reached only when count was 1, meaning the helper just
@@ -169,11 +168,11 @@ namespace SCVIEWERLib{
                                 // No match at this index, so the scan advances. Example: with
                                 // [KeyDown a, MouseMove b], remove_MouseMove(b) passes over index
                                 // 0, moves to index 1, and matches b there.
-                                index = (System.Int32)(index + (System.Int32)1) ;
+                                index = index + 1 ;
                                 // Stops after the last entry when nothing matched. With count 2
                                 // the loop examines indices 0 and 1 and exits when index reaches
                                 // 2.
-                                if ((System.Int32)index >= (System.Int32)count)
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -204,7 +203,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // Each Advise produces its own cookie. Two DblClick handlers therefore mean
                     // two separate subscriptions on the same connection point.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
@@ -235,13 +233,13 @@ namespace SCVIEWERLib{
                     // method ran.
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_DblClickDelegate)
                                 {
                                     // A handler that was never added compares unequal to every
@@ -249,13 +247,13 @@ namespace SCVIEWERLib{
                                     // without changing anything.
                                     if (sinkHelper.m_DblClickDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
                                         // Example: the list holds only [DblClick d]. count is 1,
                                         // RemoveAt empties the list, and 1 < 1 is false, so the
                                         // connection point is released and both fields become
                                         // null.
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint) ;
@@ -264,8 +262,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -294,7 +292,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // Advise runs while the lock is held. Monitor locks are reentrant, so a call
                     // on the same thread that re-enters an add_ or remove_ method can still take
                     // the lock.
@@ -326,13 +323,13 @@ namespace SCVIEWERLib{
                     {
                         // The snapshot of count stays valid for the whole loop, because the list
                         // changes only at a match and the loop breaks right after that.
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_ProgressDelegate)
                                 {
                                     // Example: with [Progress p, Progress p], the first entry
@@ -340,9 +337,9 @@ namespace SCVIEWERLib{
                                     // loop breaks, and the second subscription of p stays active.
                                     if (sinkHelper.m_ProgressDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // Only the last remaining subscription of any kind
@@ -355,8 +352,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -384,7 +381,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // m_ConnectionPoint is non-null here: it either existed already or Init has
                     // just set it.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
@@ -414,13 +410,13 @@ namespace SCVIEWERLib{
                     // calling the component.
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_MouseDownDelegate)
                                 {
                                     if (sinkHelper.m_MouseDownDelegate.Equals(eventSink))
@@ -428,9 +424,9 @@ namespace SCVIEWERLib{
                                         // After RemoveAt the entries behind index move up by one.
                                         // Because the method breaks next, the old count is never
                                         // used to index again.
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // Last helper gone: ReleaseComObject lowers the wrapper's
@@ -443,8 +439,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -472,9 +468,7 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
-                    // cookie was preset to 0 above. When Advise succeeds it writes the component's
-                    // value into it.
+                    // When Advise succeeds it writes the component's value into cookie.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
                     sinkHelper.m_dwCookie = cookie ;
                     sinkHelper.m_MouseUpDelegate = eventSink ;
@@ -500,26 +494,26 @@ namespace SCVIEWERLib{
                 {
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 // Helpers whose MouseUp field is null are skipped without a
                                 // comparison.
                                 if (null != sinkHelper.m_MouseUpDelegate)
                                 {
                                     if (sinkHelper.m_MouseUpDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
                                         // Example: with [MouseUp u, ZoomChanged z],
                                         // remove_MouseUp(u) gives count 2. u at index 0 is removed
                                         // and unadvised, 1 < 2 breaks the loop, and z keeps the
                                         // connection point alive.
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint) ;
@@ -531,8 +525,8 @@ namespace SCVIEWERLib{
                                 // Advances past an entry that did not match, whether it was a
                                 // helper for another event or a MouseUp helper holding a different
                                 // delegate.
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -558,7 +552,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // The connection point delivers events to every advised sink, and this helper
                     // becomes one of them.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
@@ -588,13 +581,13 @@ namespace SCVIEWERLib{
                     {
                         // The total includes helpers of every event type, so with many
                         // subscriptions to other events the scan still passes over all of them.
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_KeyDownDelegate)
                                 {
                                     // Equals is called on the stored delegate, not on eventSink,
@@ -602,9 +595,9 @@ namespace SCVIEWERLib{
                                     // exception.
                                     if (sinkHelper.m_KeyDownDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // Runs only when count was 1 before removal, meaning the
@@ -616,8 +609,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -643,7 +636,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // Advise is what makes the component start calling this helper.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
                     sinkHelper.m_dwCookie = cookie ;
@@ -671,24 +663,24 @@ namespace SCVIEWERLib{
                 {
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 // Only helpers with a KeyUp field set are candidates.
                                 if (null != sinkHelper.m_KeyUpDelegate)
                                 {
                                     if (sinkHelper.m_KeyUpDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         // Unadvise is called after RemoveAt, so the list has
                                         // already dropped this helper by the time the component is
                                         // asked to drop it.
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint) ;
@@ -700,8 +692,8 @@ namespace SCVIEWERLib{
                                 // Example: with [MouseMove m, KeyUp k, KeyUp k], remove_KeyUp(k)
                                 // passes over index 0, matches index 1 and breaks. The entry at
                                 // index 2 stays registered.
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -729,7 +721,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // If the component refuses the sink, Advise throws before the cookie or
                     // delegate is stored, and the list is unchanged.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
@@ -758,22 +749,22 @@ namespace SCVIEWERLib{
                     // at once.
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_AfterPrintDelegate)
                                 {
                                     if (sinkHelper.m_AfterPrintDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
                                         // A list that still held another helper, of any event
                                         // type, keeps the connection point alive.
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // The release happens only after Unadvise, so the last
@@ -785,8 +776,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -812,7 +803,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // Each call adds one more sink to the same connection point, no matter how
                     // many NewElementCreated handlers already exist.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
@@ -841,22 +831,22 @@ namespace SCVIEWERLib{
                     {
                         // count includes helpers of every event type, not only those holding a
                         // NewElementCreated delegate.
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_NewElementCreatedDelegate)
                                 {
                                     // Only a delegate equal to the one passed to add_ matches. A
                                     // delegate for a different method on the same object does not.
                                     if (sinkHelper.m_NewElementCreatedDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // Releasing here means the next add_ of any event type
@@ -868,8 +858,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -895,7 +885,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // The returned cookie is unique to this Advise and is stored on this helper
                     // alone.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
@@ -925,24 +914,24 @@ namespace SCVIEWERLib{
                     // No list means no subscriptions exist, so there is nothing to do.
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_CalibrationCompleteDelegate)
                                 {
                                     if (sinkHelper.m_CalibrationCompleteDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
                                         // Example: three helpers with the CalibrationComplete
                                         // handler at index 2. Indices 0 and 1 are passed over,
                                         // index 2 matches, count 3 makes 1 < count true, and the
                                         // method stops there with two helpers left.
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint) ;
@@ -952,8 +941,8 @@ namespace SCVIEWERLib{
                                     }
                                 }
                                 // Moves on when the current helper does not hold this handler.
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -979,7 +968,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // The component receives the helper as its sink and returns the cookie that
                     // identifies the subscription.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
@@ -1007,13 +995,13 @@ namespace SCVIEWERLib{
                 {
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_ElementDeletedDelegate)
                                 {
                                     // Delegate equality also holds between separately created
@@ -1021,12 +1009,12 @@ namespace SCVIEWERLib{
                                     // well.
                                     if (sinkHelper.m_ElementDeletedDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         // m_dwCookie is written only in the add_ methods, right
                                         // after Advise, so each helper's cookie is the one its own
                                         // Advise returned.
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint) ;
@@ -1035,10 +1023,10 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
+                                index = index + 1 ;
                                 // When no entry matched, the loop ends here once every index below
                                 // count has been checked.
-                                if ((System.Int32)index >= (System.Int32)count)
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -1064,7 +1052,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // A throw from Advise ends the method before the helper is stored. The finally
                     // block still releases the lock.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
@@ -1093,22 +1080,22 @@ namespace SCVIEWERLib{
                         // Example: [MeasureComplete a, MeasureComplete b] and
                         // remove_MeasureComplete(b): count 2, index 0 holds a and does not match,
                         // index 1 matches b, it is removed, and 1 < 2 keeps the connection.
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_MeasureCompleteDelegate)
                                 {
                                     if (sinkHelper.m_MeasureCompleteDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
                                         // One helper remains after this removal, so the connection
                                         // point and the list are both kept.
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // Reached only when the MeasureComplete helper just
@@ -1119,8 +1106,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -1147,7 +1134,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
                     sinkHelper.m_dwCookie = cookie ;
                     // The handler is kept on the helper so that remove_MeasuredValue can find this
@@ -1173,25 +1159,25 @@ namespace SCVIEWERLib{
                 {
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 // Other helpers, whose MeasuredValue field is null, are passed
                                 // over without a comparison.
                                 if (null != sinkHelper.m_MeasuredValueDelegate)
                                 {
                                     if (sinkHelper.m_MeasuredValueDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
                                         // count counts the helpers present before this removal.
                                         // Example: count 1 falls through to the release below;
                                         // count 4 breaks with three helpers still advised.
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint) ;
@@ -1201,8 +1187,8 @@ namespace SCVIEWERLib{
                                     }
                                 }
                                 // Advances to the next entry when this one did not match.
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -1229,7 +1215,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
                     sinkHelper.m_dwCookie = cookie ;
                     // Only this field is set by this method, so remove_CounterCompleted is the
@@ -1257,22 +1242,22 @@ namespace SCVIEWERLib{
                     // was already released.
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_CounterCompletedDelegate)
                                 {
                                     // The first equal delegate wins. Later duplicates stay until
                                     // further remove_CounterCompleted calls remove them.
                                     if (sinkHelper.m_CounterCompletedDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // The connection point is released only when the list
@@ -1283,8 +1268,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -1309,7 +1294,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // The helper must be advised before it is stored, so every list entry is
                     // backed by a live subscription.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
@@ -1338,22 +1322,22 @@ namespace SCVIEWERLib{
                     {
                         // count covers every helper in the list. It is compared with 1 after a
                         // match to decide whether the connection point is released.
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_FileOpenPasswordDelegate)
                                 {
                                     // A different delegate instance matches only when its target
                                     // and method equal those of the registered one.
                                     if (sinkHelper.m_FileOpenPasswordDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // Reached when this FileOpenPassword helper was the only
@@ -1365,8 +1349,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -1393,7 +1377,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // The component gains one more sink. Existing subscriptions are not affected.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
                     sinkHelper.m_dwCookie = cookie ;
@@ -1419,24 +1402,24 @@ namespace SCVIEWERLib{
                 {
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         // An empty but non-null list skips the loop entirely.
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_MarkupMouseHoverDelegate)
                                 {
                                     if (sinkHelper.m_MarkupMouseHoverDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
                                         // Example: [MarkupMouseHover h, PageChanged p] with h
                                         // removed: count 2, so the method breaks and p keeps the
                                         // connection point.
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint) ;
@@ -1446,8 +1429,8 @@ namespace SCVIEWERLib{
                                     }
                                 }
                                 // Continues the scan past helpers that do not hold this handler.
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -1472,7 +1455,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // The cookie is assigned by the component during Advise, and the code does not
                     // depend on its value.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
@@ -1500,23 +1482,23 @@ namespace SCVIEWERLib{
                 {
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 // Helpers with no DeleteElementConfirm delegate are skipped.
                                 if (null != sinkHelper.m_DeleteElementConfirmDelegate)
                                 {
                                     if (sinkHelper.m_DeleteElementConfirmDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         // Cancels only this helper's subscription. Other helpers
                                         // keep their own cookies and stay advised.
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // Last subscription removed: the connection point is
@@ -1528,8 +1510,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -1555,7 +1537,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // Advise creates the subscription, and the component returns the cookie.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
                     sinkHelper.m_dwCookie = cookie ;
@@ -1584,22 +1565,22 @@ namespace SCVIEWERLib{
                         // Example: with five helpers and no ElementModified match, the loop runs
                         // indices 0 through 4 and exits when index reaches 5, leaving everything
                         // as it was.
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_ElementModifiedDelegate)
                                 {
                                     if (sinkHelper.m_ElementModifiedDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
                                         // At least one helper of any type remains, so the
                                         // connection point stays in use.
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // The connection point is released only after the last
@@ -1610,8 +1591,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -1638,7 +1619,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
                     sinkHelper.m_dwCookie = cookie ;
                     // The handler is kept for later removal by equality.
@@ -1665,22 +1645,22 @@ namespace SCVIEWERLib{
                     // without effect.
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_ZoomChangedDelegate)
                                 {
                                     // Only a ZoomChanged delegate equal to eventSink matches. The
                                     // first such entry is removed and the scan stops.
                                     if (sinkHelper.m_ZoomChangedDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // Reached when count was 1. A ZoomChanged helper that was
@@ -1691,8 +1671,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -1717,7 +1697,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // A failing Advise leaves the list and the connection point as they were,
                     // apart from a connection point that Init may have just created for an empty
                     // list.
@@ -1745,24 +1724,24 @@ namespace SCVIEWERLib{
                 {
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 // Entries whose FileLoadComplete field is null are passed over.
                                 if (null != sinkHelper.m_FileLoadCompleteDelegate)
                                 {
                                     if (sinkHelper.m_FileLoadCompleteDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
                                         // Example: [FileLoadComplete f, FileLoadComplete g] with f
                                         // removed: count 2, the method breaks, and g still holds
                                         // the connection point.
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint) ;
@@ -1772,8 +1751,8 @@ namespace SCVIEWERLib{
                                     }
                                 }
                                 // Advances past entries that did not match.
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -1798,7 +1777,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // The new helper is advised alongside any existing helpers on the same
                     // connection point.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
@@ -1827,20 +1805,20 @@ namespace SCVIEWERLib{
                     {
                         // count is fixed at this point. Only one removal can happen per call, so
                         // the snapshot stays correct.
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_ElementUndoDelegate)
                                 {
                                     if (sinkHelper.m_ElementUndoDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // Reached only when no other helper of any kind remains
@@ -1851,8 +1829,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -1878,7 +1856,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // The cookie identifies this subscription to the component.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
                     sinkHelper.m_dwCookie = cookie ;
@@ -1905,13 +1882,13 @@ namespace SCVIEWERLib{
                 {
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_ElementSelectedDelegate)
                                 {
                                     // Delegate equality ignores which helper the delegate came
@@ -1919,11 +1896,11 @@ namespace SCVIEWERLib{
                                     // delegate can be removed by this call.
                                     if (sinkHelper.m_ElementSelectedDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
                                         // If other helpers remain, only this one is cancelled and
                                         // the shared connection point stays.
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint) ;
@@ -1933,8 +1910,8 @@ namespace SCVIEWERLib{
                                     }
                                 }
                                 // Moves to the next entry when the current helper does not match.
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -1959,7 +1936,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // Advise registers the helper with the component, and the returned cookie is
                     // stored next.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
@@ -1989,20 +1965,20 @@ namespace SCVIEWERLib{
                     {
                         // The total includes helpers for all events and is checked after a match
                         // to see whether this was the last helper.
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_OpenHyperlinkDelegate)
                                 {
                                     if (sinkHelper.m_OpenHyperlinkDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // Reached when the OpenHyperlink helper just removed was
@@ -2014,8 +1990,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -2042,7 +2018,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
                     sinkHelper.m_dwCookie = cookie ;
                     // The handler is kept for the equality test in remove_PageChanged.
@@ -2067,26 +2042,26 @@ namespace SCVIEWERLib{
                 {
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 // Helpers for other events are skipped because their PageChanged
                                 // field is null.
                                 if (null != sinkHelper.m_PageChangedDelegate)
                                 {
                                     if (sinkHelper.m_PageChangedDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
                                         // Example: [PageChanged p] alone gives count 1, so the
                                         // check fails and the release below runs. With
                                         // [PageChanged p, HotspotClick c], count 2 breaks here and
                                         // the release is skipped.
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint) ;
@@ -2096,8 +2071,8 @@ namespace SCVIEWERLib{
                                     }
                                 }
                                 // Advances past non-matching entries until the list is exhausted.
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -2122,7 +2097,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // Advise adds one more sink on the shared connection point.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
                     sinkHelper.m_dwCookie = cookie ;
@@ -2149,22 +2123,22 @@ namespace SCVIEWERLib{
                     if (null != this.m_aEventSinkHelpers)
                     {
                         // count includes every helper, whatever event its delegate belongs to.
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_ActionCompletedDelegate)
                                 {
                                     if (sinkHelper.m_ActionCompletedDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
                                         // Breaking here leaves the remaining helpers and their
                                         // cookies untouched.
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // Only the last subscription of any kind releases the
@@ -2175,8 +2149,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -2203,7 +2177,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
                     sinkHelper.m_dwCookie = cookie ;
                     // The handler is kept for the equality test in remove_FileDragOpen.
@@ -2228,22 +2201,22 @@ namespace SCVIEWERLib{
                 {
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_FileDragOpenDelegate)
                                 {
                                     // The first equal FileDragOpen delegate is the one removed.
                                     // Any duplicates added later stay.
                                     if (sinkHelper.m_FileDragOpenDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // Reached only when count was 1, so no helper of any event
@@ -2254,8 +2227,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -2280,7 +2253,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // The component returns a fresh cookie for this helper.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
                     sinkHelper.m_dwCookie = cookie ;
@@ -2306,25 +2278,25 @@ namespace SCVIEWERLib{
                 {
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 // Helpers with no HotspotHover delegate cannot match and are
                                 // passed over.
                                 if (null != sinkHelper.m_HotspotHoverDelegate)
                                 {
                                     if (sinkHelper.m_HotspotHoverDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
                                         // Example: [HotspotHover h, HotspotClick c] with h
                                         // removed: count 2, so the method breaks and c keeps the
                                         // connection point.
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint) ;
@@ -2334,8 +2306,8 @@ namespace SCVIEWERLib{
                                     }
                                 }
                                 // Advances when the current helper does not match.
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
@@ -2360,7 +2332,6 @@ namespace SCVIEWERLib{
                         this.Init() ;
 
                     sinkHelper = new SCVIEWERLib._DScviewerEvents_SinkHelper() ;
-                    cookie = (System.Int32)0 ;
                     // A new subscription on the shared connection point, independent of any
                     // existing one.
                     this.m_ConnectionPoint.Advise(sinkHelper, out cookie) ;
@@ -2387,22 +2358,22 @@ namespace SCVIEWERLib{
                 {
                     if (null != this.m_aEventSinkHelpers)
                     {
-                        count = (System.Int32)this.m_aEventSinkHelpers.Count ;
-                        index = (System.Int32)0 ;
+                        count = this.m_aEventSinkHelpers.Count ;
+                        index = 0 ;
                         if (index < count)
                         {
                             while (true)
                             {
-                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[(System.Int32)index] ;
+                                sinkHelper = (SCVIEWERLib._DScviewerEvents_SinkHelper)this.m_aEventSinkHelpers[index] ;
                                 if (null != sinkHelper.m_HotspotClickDelegate)
                                 {
                                     // The first helper holding an equal HotspotClick delegate is
                                     // the one removed.
                                     if (sinkHelper.m_HotspotClickDelegate.Equals(eventSink))
                                     {
-                                        this.m_aEventSinkHelpers.RemoveAt((System.Int32)index) ;
+                                        this.m_aEventSinkHelpers.RemoveAt(index) ;
                                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie) ;
-                                        if ((System.Int32)1 < count)
+                                        if (1 < count)
                                             break ;
 
                                         // Reached only when the HotspotClick helper just removed
@@ -2414,8 +2385,8 @@ namespace SCVIEWERLib{
                                         break ;
                                     }
                                 }
-                                index = (System.Int32)(index + (System.Int32)1) ;
-                                if ((System.Int32)index >= (System.Int32)count)
+                                index = index + 1 ;
+                                if (index >= count)
                                     break ;
                             }
                         }
