@@ -209,12 +209,12 @@ namespace SCVIEWERLib {
         /// ignored instead of throwing back into the COM caller.
         /// </summary>
         public void MouseMove(
-                        short a, 
-                        short b, 
-                        int c, 
-                        int d) {
+                        short Button, 
+                        short Shift, 
+                        int x, 
+                        int y) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(Button, Shift, x, y);
             }
         }
         
@@ -224,29 +224,29 @@ namespace SCVIEWERLib {
             }
         }
         
-        public void Progress(int a) {
+        public void Progress(int nPercentage) {
             if ((this.m_ProgressDelegate != null)) {
-                this.m_ProgressDelegate(a);
+                this.m_ProgressDelegate(nPercentage);
             }
         }
         
         public void MouseDown(
-                        short a, 
-                        short b, 
-                        int c, 
-                        int d) {
+                        short Button, 
+                        short Shift, 
+                        int x, 
+                        int y) {
             if ((this.m_MouseDownDelegate != null)) {
-                this.m_MouseDownDelegate(a, b, c, d);
+                this.m_MouseDownDelegate(Button, Shift, x, y);
             }
         }
         
         public void MouseUp(
-                        short a, 
-                        short b, 
-                        int c, 
-                        int d) {
+                        short Button, 
+                        short Shift, 
+                        int x, 
+                        int y) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(Button, Shift, x, y);
             }
         }
         
@@ -254,57 +254,57 @@ namespace SCVIEWERLib {
         /// The delegate receives the parameter by reference; any change the handler makes is
         /// written into the local and so reaches the caller's ref argument.
         /// </summary>
-        public void KeyDown(ref short a, short b) {
+        public void KeyDown(ref short KeyCode, short Shift) {
             if ((this.m_KeyDownDelegate != null)) {
-                this.m_KeyDownDelegate(ref a, b);
+                this.m_KeyDownDelegate(ref KeyCode, Shift);
             }
         }
         
-        public void KeyUp(ref short a, short b) {
+        public void KeyUp(ref short KeyCode, short Shift) {
             if ((this.m_KeyUpDelegate != null)) {
-                this.m_KeyUpDelegate(ref a, b);
+                this.m_KeyUpDelegate(ref KeyCode, Shift);
             }
         }
         
-        public void AfterPrint(int a, int b) {
+        public void AfterPrint(int lHDC, int lPage) {
             if ((this.m_AfterPrintDelegate != null)) {
-                this.m_AfterPrintDelegate(a, b);
+                this.m_AfterPrintDelegate(lHDC, lPage);
             }
         }
         
-        public void NewElementCreated(int a) {
+        public void NewElementCreated(int Handle) {
             if ((this.m_NewElementCreatedDelegate != null)) {
-                this.m_NewElementCreatedDelegate(a);
+                this.m_NewElementCreatedDelegate(Handle);
             }
         }
         
-        public void CalibrationComplete(double a) {
+        public void CalibrationComplete(double MeasuredValue) {
             if ((this.m_CalibrationCompleteDelegate != null)) {
-                this.m_CalibrationCompleteDelegate(a);
+                this.m_CalibrationCompleteDelegate(MeasuredValue);
             }
         }
         
-        public void ElementDeleted(int a) {
+        public void ElementDeleted(int Handle) {
             if ((this.m_ElementDeletedDelegate != null)) {
-                this.m_ElementDeletedDelegate(a);
+                this.m_ElementDeletedDelegate(Handle);
             }
         }
         
-        public void MeasureComplete(int a, double b, double c, double d) {
+        public void MeasureComplete(int MesureType, double Length, double Area, double Perimeter) {
             if ((this.m_MeasureCompleteDelegate != null)) {
-                this.m_MeasureCompleteDelegate(a, b, c, d);
+                this.m_MeasureCompleteDelegate(MesureType, Length, Area, Perimeter);
             }
         }
         
-        public void MeasuredValue(int a, double b, double c, double d) {
+        public void MeasuredValue(int MesureType, double Length, double Area, double Perimeter) {
             if ((this.m_MeasuredValueDelegate != null)) {
-                this.m_MeasuredValueDelegate(a, b, c, d);
+                this.m_MeasuredValueDelegate(MesureType, Length, Area, Perimeter);
             }
         }
         
-        public void CounterCompleted(int a, string b) {
+        public void CounterCompleted(int Count, string CounterLabel) {
             if ((this.m_CounterCompletedDelegate != null)) {
-                this.m_CounterCompletedDelegate(a, b);
+                this.m_CounterCompletedDelegate(Count, CounterLabel);
             }
         }
         
@@ -312,30 +312,30 @@ namespace SCVIEWERLib {
         /// Because the ref is passed straight through, the handler's assignment to the string is
         /// what the component receives; without a subscriber the value is returned unchanged.
         /// </summary>
-        public void FileOpenPassword(ref string a) {
+        public void FileOpenPassword(ref string Password) {
             if ((this.m_FileOpenPasswordDelegate != null)) {
-                this.m_FileOpenPasswordDelegate(ref a);
+                this.m_FileOpenPasswordDelegate(ref Password);
             }
         }
         
-        public void MarkupMouseHover(int a, int b, int c) {
+        public void MarkupMouseHover(int x, int y, int Handle) {
             if ((this.m_MarkupMouseHoverDelegate != null)) {
-                this.m_MarkupMouseHoverDelegate(a, b, c);
+                this.m_MarkupMouseHoverDelegate(x, y, Handle);
             }
         }
         
         /// <summary>
         /// With no subscriber, the Action value goes back exactly as the component sent it.
         /// </summary>
-        public void DeleteElementConfirm(int a, ref int b) {
+        public void DeleteElementConfirm(int Handle, ref int Action) {
             if ((this.m_DeleteElementConfirmDelegate != null)) {
-                this.m_DeleteElementConfirmDelegate(a, ref b);
+                this.m_DeleteElementConfirmDelegate(Handle, ref Action);
             }
         }
         
-        public void ElementModified(int a, int b) {
+        public void ElementModified(int Handle, int Action) {
             if ((this.m_ElementModifiedDelegate != null)) {
-                this.m_ElementModifiedDelegate(a, b);
+                this.m_ElementModifiedDelegate(Handle, Action);
             }
         }
         
@@ -351,55 +351,51 @@ namespace SCVIEWERLib {
             }
         }
         
-        public void ElementUndo(int a, int b) {
+        public void ElementUndo(int Handle, int MoveAction) {
             if ((this.m_ElementUndoDelegate != null)) {
-                this.m_ElementUndoDelegate(a, b);
+                this.m_ElementUndoDelegate(Handle, MoveAction);
             }
         }
         
-        public void ElementSelected(int a) {
+        public void ElementSelected(int Handle) {
             if ((this.m_ElementSelectedDelegate != null)) {
-                this.m_ElementSelectedDelegate(a);
+                this.m_ElementSelectedDelegate(Handle);
             }
         }
         
-        public void OpenHyperlink(string a, int b) {
+        public void OpenHyperlink(string Location, int LocationType) {
             if ((this.m_OpenHyperlinkDelegate != null)) {
-                this.m_OpenHyperlinkDelegate(a, b);
+                this.m_OpenHyperlinkDelegate(Location, LocationType);
             }
         }
         
-        public void PageChanged(int a) {
+        public void PageChanged(int NewActivePage) {
             if ((this.m_PageChangedDelegate != null)) {
-                this.m_PageChangedDelegate(a);
+                this.m_PageChangedDelegate(NewActivePage);
             }
         }
         
-        public void ActionCompleted(int a) {
+        public void ActionCompleted(int ActionID) {
             if ((this.m_ActionCompletedDelegate != null)) {
-                this.m_ActionCompletedDelegate(a);
+                this.m_ActionCompletedDelegate(ActionID);
             }
         }
         
-        public void FileDragOpen(string a) {
+        public void FileDragOpen(string FileName) {
             if ((this.m_FileDragOpenDelegate != null)) {
-                this.m_FileDragOpenDelegate(a);
+                this.m_FileDragOpenDelegate(FileName);
             }
         }
         
-        /// <summary>
-        /// The eight arguments map in declaration order onto the interface's x, y, x1, y1, x2, y2,
-        /// ID and text.
-        /// </summary>
-        public void HotspotHover(int a, int b, int c, int d, int e, int f, string g, string h) {
+        public void HotspotHover(int x, int y, int x1, int y1, int x2, int y2, string ID, string text) {
             if ((this.m_HotspotHoverDelegate != null)) {
-                this.m_HotspotHoverDelegate(a, b, c, d, e, f, g, h);
+                this.m_HotspotHoverDelegate(x, y, x1, y1, x2, y2, ID, text);
             }
         }
         
-        public void HotspotClick(int a, int b, string c, string d) {
+        public void HotspotClick(int x, int y, string ID, string text) {
             if ((this.m_HotspotClickDelegate != null)) {
-                this.m_HotspotClickDelegate(a, b, c, d);
+                this.m_HotspotClickDelegate(x, y, ID, text);
             }
         }
         
