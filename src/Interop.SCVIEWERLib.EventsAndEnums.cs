@@ -213,19 +213,19 @@ namespace SCVIEWERLib {
                         short Shift, 
                         int x, 
                         int y) {
-            if ((this.m_MouseMoveDelegate != null)) {
+            if (this.m_MouseMoveDelegate != null) {
                 this.m_MouseMoveDelegate(Button, Shift, x, y);
             }
         }
         
         public void DblClick() {
-            if ((this.m_DblClickDelegate != null)) {
+            if (this.m_DblClickDelegate != null) {
                 this.m_DblClickDelegate();
             }
         }
         
         public void Progress(int nPercentage) {
-            if ((this.m_ProgressDelegate != null)) {
+            if (this.m_ProgressDelegate != null) {
                 this.m_ProgressDelegate(nPercentage);
             }
         }
@@ -235,7 +235,7 @@ namespace SCVIEWERLib {
                         short Shift, 
                         int x, 
                         int y) {
-            if ((this.m_MouseDownDelegate != null)) {
+            if (this.m_MouseDownDelegate != null) {
                 this.m_MouseDownDelegate(Button, Shift, x, y);
             }
         }
@@ -245,7 +245,7 @@ namespace SCVIEWERLib {
                         short Shift, 
                         int x, 
                         int y) {
-            if ((this.m_MouseUpDelegate != null)) {
+            if (this.m_MouseUpDelegate != null) {
                 this.m_MouseUpDelegate(Button, Shift, x, y);
             }
         }
@@ -255,55 +255,55 @@ namespace SCVIEWERLib {
         /// written into the local and so reaches the caller's ref argument.
         /// </summary>
         public void KeyDown(ref short KeyCode, short Shift) {
-            if ((this.m_KeyDownDelegate != null)) {
+            if (this.m_KeyDownDelegate != null) {
                 this.m_KeyDownDelegate(ref KeyCode, Shift);
             }
         }
         
         public void KeyUp(ref short KeyCode, short Shift) {
-            if ((this.m_KeyUpDelegate != null)) {
+            if (this.m_KeyUpDelegate != null) {
                 this.m_KeyUpDelegate(ref KeyCode, Shift);
             }
         }
         
         public void AfterPrint(int lHDC, int lPage) {
-            if ((this.m_AfterPrintDelegate != null)) {
+            if (this.m_AfterPrintDelegate != null) {
                 this.m_AfterPrintDelegate(lHDC, lPage);
             }
         }
         
         public void NewElementCreated(int Handle) {
-            if ((this.m_NewElementCreatedDelegate != null)) {
+            if (this.m_NewElementCreatedDelegate != null) {
                 this.m_NewElementCreatedDelegate(Handle);
             }
         }
         
         public void CalibrationComplete(double MeasuredValue) {
-            if ((this.m_CalibrationCompleteDelegate != null)) {
+            if (this.m_CalibrationCompleteDelegate != null) {
                 this.m_CalibrationCompleteDelegate(MeasuredValue);
             }
         }
         
         public void ElementDeleted(int Handle) {
-            if ((this.m_ElementDeletedDelegate != null)) {
+            if (this.m_ElementDeletedDelegate != null) {
                 this.m_ElementDeletedDelegate(Handle);
             }
         }
         
         public void MeasureComplete(int MesureType, double Length, double Area, double Perimeter) {
-            if ((this.m_MeasureCompleteDelegate != null)) {
+            if (this.m_MeasureCompleteDelegate != null) {
                 this.m_MeasureCompleteDelegate(MesureType, Length, Area, Perimeter);
             }
         }
         
         public void MeasuredValue(int MesureType, double Length, double Area, double Perimeter) {
-            if ((this.m_MeasuredValueDelegate != null)) {
+            if (this.m_MeasuredValueDelegate != null) {
                 this.m_MeasuredValueDelegate(MesureType, Length, Area, Perimeter);
             }
         }
         
         public void CounterCompleted(int Count, string CounterLabel) {
-            if ((this.m_CounterCompletedDelegate != null)) {
+            if (this.m_CounterCompletedDelegate != null) {
                 this.m_CounterCompletedDelegate(Count, CounterLabel);
             }
         }
@@ -313,13 +313,13 @@ namespace SCVIEWERLib {
         /// what the component receives; without a subscriber the value is returned unchanged.
         /// </summary>
         public void FileOpenPassword(ref string Password) {
-            if ((this.m_FileOpenPasswordDelegate != null)) {
+            if (this.m_FileOpenPasswordDelegate != null) {
                 this.m_FileOpenPasswordDelegate(ref Password);
             }
         }
         
         public void MarkupMouseHover(int x, int y, int Handle) {
-            if ((this.m_MarkupMouseHoverDelegate != null)) {
+            if (this.m_MarkupMouseHoverDelegate != null) {
                 this.m_MarkupMouseHoverDelegate(x, y, Handle);
             }
         }
@@ -328,73 +328,73 @@ namespace SCVIEWERLib {
         /// With no subscriber, the Action value goes back exactly as the component sent it.
         /// </summary>
         public void DeleteElementConfirm(int Handle, ref int Action) {
-            if ((this.m_DeleteElementConfirmDelegate != null)) {
+            if (this.m_DeleteElementConfirmDelegate != null) {
                 this.m_DeleteElementConfirmDelegate(Handle, ref Action);
             }
         }
         
         public void ElementModified(int Handle, int Action) {
-            if ((this.m_ElementModifiedDelegate != null)) {
+            if (this.m_ElementModifiedDelegate != null) {
                 this.m_ElementModifiedDelegate(Handle, Action);
             }
         }
         
         public void ZoomChanged() {
-            if ((this.m_ZoomChangedDelegate != null)) {
+            if (this.m_ZoomChangedDelegate != null) {
                 this.m_ZoomChangedDelegate();
             }
         }
         
         public void FileLoadComplete() {
-            if ((this.m_FileLoadCompleteDelegate != null)) {
+            if (this.m_FileLoadCompleteDelegate != null) {
                 this.m_FileLoadCompleteDelegate();
             }
         }
         
         public void ElementUndo(int Handle, int MoveAction) {
-            if ((this.m_ElementUndoDelegate != null)) {
+            if (this.m_ElementUndoDelegate != null) {
                 this.m_ElementUndoDelegate(Handle, MoveAction);
             }
         }
         
         public void ElementSelected(int Handle) {
-            if ((this.m_ElementSelectedDelegate != null)) {
+            if (this.m_ElementSelectedDelegate != null) {
                 this.m_ElementSelectedDelegate(Handle);
             }
         }
         
         public void OpenHyperlink(string Location, int LocationType) {
-            if ((this.m_OpenHyperlinkDelegate != null)) {
+            if (this.m_OpenHyperlinkDelegate != null) {
                 this.m_OpenHyperlinkDelegate(Location, LocationType);
             }
         }
         
         public void PageChanged(int NewActivePage) {
-            if ((this.m_PageChangedDelegate != null)) {
+            if (this.m_PageChangedDelegate != null) {
                 this.m_PageChangedDelegate(NewActivePage);
             }
         }
         
         public void ActionCompleted(int ActionID) {
-            if ((this.m_ActionCompletedDelegate != null)) {
+            if (this.m_ActionCompletedDelegate != null) {
                 this.m_ActionCompletedDelegate(ActionID);
             }
         }
         
         public void FileDragOpen(string FileName) {
-            if ((this.m_FileDragOpenDelegate != null)) {
+            if (this.m_FileDragOpenDelegate != null) {
                 this.m_FileDragOpenDelegate(FileName);
             }
         }
         
         public void HotspotHover(int x, int y, int x1, int y1, int x2, int y2, string ID, string text) {
-            if ((this.m_HotspotHoverDelegate != null)) {
+            if (this.m_HotspotHoverDelegate != null) {
                 this.m_HotspotHoverDelegate(x, y, x1, y1, x2, y2, ID, text);
             }
         }
         
         public void HotspotClick(int x, int y, string ID, string text) {
-            if ((this.m_HotspotClickDelegate != null)) {
+            if (this.m_HotspotClickDelegate != null) {
                 this.m_HotspotClickDelegate(x, y, ID, text);
             }
         }
