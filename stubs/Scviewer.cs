@@ -31,7 +31,7 @@ namespace SCVIEWERLib
         
         public static Scviewer Create()
         {
-            return (Scviewer)(object)DispatchProxy.Create<IScviewer, Scviewer>();
+            return (Scviewer)DispatchProxy.Create<IScviewer, Scviewer>();
         }
         
         /// <summary>
